@@ -46,6 +46,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_CheckTranslateLangResultProperty =
+        DependencyProperty.Register(nameof(StringMsg_CheckTranslateLangResult), typeof(string), typeof(LangUnit));
+
     public string StringMsg_ConfirmExitCTC
     {
         get
@@ -57,6 +60,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_ConfirmExitCTCProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_ConfirmExitCTCProperty =
+        DependencyProperty.Register(nameof(StringMsg_ConfirmExitCTC), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// This text is kept separate from StringMsg_ConfirmExitCTC so that exiting during a running
@@ -74,6 +80,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_ConfirmExitCTCWhenTranslatingProperty =
+        DependencyProperty.Register(nameof(StringMsg_ConfirmExitCTCWhenTranslating), typeof(string), typeof(LangUnit));
+
     public string StringMsg_Continue
     {
         get
@@ -85,6 +94,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_ContinueProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_ContinueProperty =
+        DependencyProperty.Register(nameof(StringMsg_Continue), typeof(string), typeof(LangUnit));
 
     public string StringMsg_DongleEncryptException
     {
@@ -98,6 +110,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_DongleEncryptExceptionProperty =
+        DependencyProperty.Register(nameof(StringMsg_DongleEncryptException), typeof(string), typeof(LangUnit));
+
     public string StringMsg_DonglePasswordIsWrongException
     {
         get
@@ -109,6 +124,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_DonglePasswordIsWrongExceptionProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_DonglePasswordIsWrongExceptionProperty =
+        DependencyProperty.Register(nameof(StringMsg_DonglePasswordIsWrongException), typeof(string), typeof(LangUnit));
 
     public string StringMsg_DongleValidateException
     {
@@ -122,6 +140,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_DongleValidateExceptionProperty =
+        DependencyProperty.Register(nameof(StringMsg_DongleValidateException), typeof(string), typeof(LangUnit));
+
     public string StringMsg_DontChangeDefaultColorName
     {
         get
@@ -133,6 +154,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_DontChangeDefaultColorNameProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_DontChangeDefaultColorNameProperty =
+        DependencyProperty.Register(nameof(StringMsg_DontChangeDefaultColorName), typeof(string), typeof(LangUnit));
 
     public string StringMsg_DontDeleteColor
     {
@@ -146,6 +170,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_DontDeleteColorProperty =
+        DependencyProperty.Register(nameof(StringMsg_DontDeleteColor), typeof(string), typeof(LangUnit));
+
     public string StringMsg_DropLargeFile
     {
         get
@@ -157,6 +184,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_DropLargeFileProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_DropLargeFileProperty =
+        DependencyProperty.Register(nameof(StringMsg_DropLargeFile), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// Null is part of the key name. The value itself is still allowed to be null when the resource
@@ -173,6 +203,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_DropNullFileProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_DropNullFileProperty =
+        DependencyProperty.Register(nameof(StringMsg_DropNullFile), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// Several short texts, such as this one, StringMsg_Continue, StringMsg_Quit and StringMsg_Tip,
@@ -191,6 +224,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_EnsureProperty =
+        DependencyProperty.Register(nameof(StringMsg_Ensure), typeof(string), typeof(LangUnit));
+
     public string StringMsg_EnsureDeleteColor
     {
         get
@@ -202,6 +238,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_EnsureDeleteColorProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_EnsureDeleteColorProperty =
+        DependencyProperty.Register(nameof(StringMsg_EnsureDeleteColor), typeof(string), typeof(LangUnit));
 
     public string StringMsg_EnsureReplace
     {
@@ -215,6 +254,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_EnsureReplaceProperty =
+        DependencyProperty.Register(nameof(StringMsg_EnsureReplace), typeof(string), typeof(LangUnit));
+
     public string StringMsg_EnsureSaveColorName
     {
         get
@@ -226,6 +268,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_EnsureSaveColorNameProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_EnsureSaveColorNameProperty =
+        DependencyProperty.Register(nameof(StringMsg_EnsureSaveColorName), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// Empty or null input is reported with this text. Empty is not a value that the getter returns
@@ -243,6 +288,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_EnterNullTextProperty =
+        DependencyProperty.Register(nameof(StringMsg_EnterNullText), typeof(string), typeof(LangUnit));
+
     /// <summary>
     /// This is a distinct key from StringMsg_EnterNullText. Rejecting unchanged input and rejecting
     /// empty input use different wording.
@@ -259,6 +307,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_EnterSameTextProperty =
+        DependencyProperty.Register(nameof(StringMsg_EnterSameText), typeof(string), typeof(LangUnit));
+
     public string StringMsg_ExitCTC
     {
         get
@@ -270,6 +321,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_ExitCTCProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_ExitCTCProperty =
+        DependencyProperty.Register(nameof(StringMsg_ExitCTC), typeof(string), typeof(LangUnit));
 
     public string StringMsg_HasExistsColorName
     {
@@ -283,6 +337,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_HasExistsColorNameProperty =
+        DependencyProperty.Register(nameof(StringMsg_HasExistsColorName), typeof(string), typeof(LangUnit));
+
     public string StringMsg_InputPasswordForModify
     {
         get
@@ -295,6 +352,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_InputPasswordForModifyProperty =
+        DependencyProperty.Register(nameof(StringMsg_InputPasswordForModify), typeof(string), typeof(LangUnit));
+
     public string StringMsg_MainWindowIsOpen
     {
         get
@@ -306,6 +366,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_MainWindowIsOpenProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_MainWindowIsOpenProperty =
+        DependencyProperty.Register(nameof(StringMsg_MainWindowIsOpen), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// Successed is spelled this way in the key. Renaming it would break any binding or resource
@@ -323,6 +386,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_ModifyPasswordSuccessedProperty =
+        DependencyProperty.Register(nameof(StringMsg_ModifyPasswordSuccessed), typeof(string), typeof(LangUnit));
+
     public string StringMsg_NoMatch
     {
         get
@@ -334,6 +400,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_NoMatchProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_NoMatchProperty =
+        DependencyProperty.Register(nameof(StringMsg_NoMatch), typeof(string), typeof(LangUnit));
 
     public string StringMsg_NotSupportFileType
     {
@@ -347,6 +416,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_NotSupportFileTypeProperty =
+        DependencyProperty.Register(nameof(StringMsg_NotSupportFileType), typeof(string), typeof(LangUnit));
+
     public string StringMsg_PleaseWait
     {
         get
@@ -359,6 +431,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_PleaseWaitProperty =
+        DependencyProperty.Register(nameof(StringMsg_PleaseWait), typeof(string), typeof(LangUnit));
+
     public string StringMsg_Quit
     {
         get
@@ -370,6 +445,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_QuitProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_QuitProperty =
+        DependencyProperty.Register(nameof(StringMsg_Quit), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// This uses the same key spelling as StringMsg_ModifyPasswordSuccessed. Keep the name as is
@@ -387,6 +465,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_ReplaceAllSuccessedProperty =
+        DependencyProperty.Register(nameof(StringMsg_ReplaceAllSuccessed), typeof(string), typeof(LangUnit));
+
     public string StringMsg_SaveColorNullName
     {
         get
@@ -398,6 +479,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_SaveColorNullNameProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_SaveColorNullNameProperty =
+        DependencyProperty.Register(nameof(StringMsg_SaveColorNullName), typeof(string), typeof(LangUnit));
 
     public string StringMsg_SaveFailed
     {
@@ -411,6 +495,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_SaveFailedProperty =
+        DependencyProperty.Register(nameof(StringMsg_SaveFailed), typeof(string), typeof(LangUnit));
+
     public string StringMsg_SelectDefaultDomainType
     {
         get
@@ -422,6 +509,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_SelectDefaultDomainTypeProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_SelectDefaultDomainTypeProperty =
+        DependencyProperty.Register(nameof(StringMsg_SelectDefaultDomainType), typeof(string), typeof(LangUnit));
 
     public string StringMsg_SelectMemoryLib
     {
@@ -435,6 +525,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_SelectMemoryLibProperty =
+        DependencyProperty.Register(nameof(StringMsg_SelectMemoryLib), typeof(string), typeof(LangUnit));
+
     public string StringMsg_SelectNoItems
     {
         get
@@ -446,6 +539,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_SelectNoItemsProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_SelectNoItemsProperty =
+        DependencyProperty.Register(nameof(StringMsg_SelectNoItems), typeof(string), typeof(LangUnit));
 
     public string StringMsg_Tip
     {
@@ -459,6 +555,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringMsg_TipProperty =
+        DependencyProperty.Register(nameof(StringMsg_Tip), typeof(string), typeof(LangUnit));
+
     public string StringMsg_Translating
     {
         get
@@ -470,6 +569,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringMsg_TranslatingProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringMsg_TranslatingProperty =
+        DependencyProperty.Register(nameof(StringMsg_Translating), typeof(string), typeof(LangUnit));
 
     public string StringWindow_About
     {
@@ -483,6 +585,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_AboutProperty =
+        DependencyProperty.Register(nameof(StringWindow_About), typeof(string), typeof(LangUnit));
+
     public string StringWindow_AddMemoryLib
     {
         get
@@ -494,6 +599,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_AddMemoryLibProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_AddMemoryLibProperty =
+        DependencyProperty.Register(nameof(StringWindow_AddMemoryLib), typeof(string), typeof(LangUnit));
 
     public string StringWindow_AddSentencePair
     {
@@ -507,6 +615,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_AddSentencePairProperty =
+        DependencyProperty.Register(nameof(StringWindow_AddSentencePair), typeof(string), typeof(LangUnit));
+
     public string StringWindow_FindAndReplace
     {
         get
@@ -518,6 +629,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_FindAndReplaceProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_FindAndReplaceProperty =
+        DependencyProperty.Register(nameof(StringWindow_FindAndReplace), typeof(string), typeof(LangUnit));
 
     public string StringWindow_FirstMemoryLib
     {
@@ -531,6 +645,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_FirstMemoryLibProperty =
+        DependencyProperty.Register(nameof(StringWindow_FirstMemoryLib), typeof(string), typeof(LangUnit));
+
     public string StringWindow_GetChatAddress
     {
         get
@@ -542,6 +659,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_GetChatAddressProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_GetChatAddressProperty =
+        DependencyProperty.Register(nameof(StringWindow_GetChatAddress), typeof(string), typeof(LangUnit));
 
     public string StringWindow_ModifyPassword
     {
@@ -555,6 +675,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_ModifyPasswordProperty =
+        DependencyProperty.Register(nameof(StringWindow_ModifyPassword), typeof(string), typeof(LangUnit));
+
     public string StringWindow_MyMemoriesAndFiles
     {
         get
@@ -566,6 +689,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_MyMemoriesAndFilesProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_MyMemoriesAndFilesProperty =
+        DependencyProperty.Register(nameof(StringWindow_MyMemoriesAndFiles), typeof(string), typeof(LangUnit));
 
     public string StringWindow_SelectFilePath
     {
@@ -579,6 +705,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_SelectFilePathProperty =
+        DependencyProperty.Register(nameof(StringWindow_SelectFilePath), typeof(string), typeof(LangUnit));
+
     public string StringWindow_SelectPdf
     {
         get
@@ -591,6 +720,9 @@ public partial class LangUnit:DependencyObject
         }
     }
 
+    public static readonly DependencyProperty StringWindow_SelectPdfProperty =
+        DependencyProperty.Register(nameof(StringWindow_SelectPdf), typeof(string), typeof(LangUnit));
+
     public string StringWindow_SetLang
     {
         get
@@ -602,6 +734,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_SetLangProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_SetLangProperty =
+        DependencyProperty.Register(nameof(StringWindow_SetLang), typeof(string), typeof(LangUnit));
     /// <summary>
     /// Unlike most members above, this getter has no blank line before it. Spacing has no effect on
     /// behaviour.
@@ -617,6 +752,9 @@ public partial class LangUnit:DependencyObject
             SetValue(StringWindow_SettingsProperty, value);
         }
     }
+
+    public static readonly DependencyProperty StringWindow_SettingsProperty =
+        DependencyProperty.Register(nameof(StringWindow_Settings), typeof(string), typeof(LangUnit));
 
     /// <summary>
     /// IsZero is an auto property with no dependency property behind it. It does not notify

@@ -17,6 +17,9 @@ public partial class LangUnit : DependencyObject
         // reloading windows.
         set { SetValue(StringLabel_ESMainColorProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMainColorProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMainColor), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMaskText标签多语言
@@ -28,6 +31,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMaskTextProperty); }
         set { SetValue(StringLabel_ESMaskTextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMaskTextProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMaskText), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMenuForground标签多语言
@@ -37,6 +43,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMenuForgroundProperty); }
         set { SetValue(StringLabel_ESMenuForgroundProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMenuForgroundProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMenuForground), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMenuOverBack标签多语言
@@ -46,6 +55,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMenuOverBackProperty); }
         set { SetValue(StringLabel_ESMenuOverBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMenuOverBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMenuOverBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFDarkBack标签多语言
@@ -55,6 +67,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFDarkBackProperty); }
         set { SetValue(StringLabel_ESMFDarkBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFDarkBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFDarkBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFDarkText标签多语言
@@ -64,6 +79,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFDarkTextProperty); }
         set { SetValue(StringLabel_ESMFDarkTextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFDarkTextProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFDarkText), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFDarkTitle标签多语言
@@ -73,6 +91,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFDarkTitleProperty); }
         set { SetValue(StringLabel_ESMFDarkTitleProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFDarkTitleProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFDarkTitle), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFDoubleNo标签多语言
@@ -82,6 +103,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFDoubleNoProperty); }
         set { SetValue(StringLabel_ESMFDoubleNoProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFDoubleNoProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFDoubleNo), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFSelectedBack标签多语言
@@ -91,6 +115,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFSelectedBackProperty); }
         set { SetValue(StringLabel_ESMFSelectedBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFSelectedBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFSelectedBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESMFText标签多语言
@@ -100,6 +127,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESMFTextProperty); }
         set { SetValue(StringLabel_ESMFTextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESMFTextProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESMFText), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESSqureMenuEage标签多语言
@@ -109,6 +139,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESSqureMenuEageProperty); }
         set { SetValue(StringLabel_ESSqureMenuEageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESSqureMenuEageProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESSqureMenuEage), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESText标签多语言
@@ -118,6 +151,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESTextProperty); }
         set { SetValue(StringLabel_ESTextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESTextProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESText), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESWhiteText标签多语言
@@ -127,6 +163,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESWhiteTextProperty); }
         set { SetValue(StringLabel_ESWhiteTextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESWhiteTextProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESWhiteText), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESWindowEnsureBack标签多语言
@@ -136,6 +175,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESWindowEnsureBackProperty); }
         set { SetValue(StringLabel_ESWindowEnsureBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESWindowEnsureBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESWindowEnsureBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESWindowHeaderBack标签多语言
@@ -145,6 +187,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESWindowHeaderBackProperty); }
         set { SetValue(StringLabel_ESWindowHeaderBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESWindowHeaderBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESWindowHeaderBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ESWindowNormalBack标签多语言
@@ -154,6 +199,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ESWindowNormalBackProperty); }
         set { SetValue(StringLabel_ESWindowNormalBackProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ESWindowNormalBackProperty =
+        DependencyProperty.Register(nameof(StringLabel_ESWindowNormalBack), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Excel标签多语言
@@ -166,6 +214,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ExcelProperty); }
         set { SetValue(StringLabel_ExcelProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ExcelProperty =
+        DependencyProperty.Register(nameof(StringLabel_Excel), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Export标签多语言
@@ -175,6 +226,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ExportProperty); }
         set { SetValue(StringLabel_ExportProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ExportProperty =
+        DependencyProperty.Register(nameof(StringLabel_Export), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ExportColorFile标签多语言
@@ -184,6 +238,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ExportColorFileProperty); }
         set { SetValue(StringLabel_ExportColorFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ExportColorFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_ExportColorFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FileLibCount标签多语言
@@ -195,6 +252,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FileLibCountProperty); }
         set { SetValue(StringLabel_FileLibCountProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FileLibCountProperty =
+        DependencyProperty.Register(nameof(StringLabel_FileLibCount), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FileLibName标签多语言
@@ -204,6 +264,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FileLibNameProperty); }
         set { SetValue(StringLabel_FileLibNameProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FileLibNameProperty =
+        DependencyProperty.Register(nameof(StringLabel_FileLibName), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FileLibTime标签多语言
@@ -213,6 +276,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FileLibTimeProperty); }
         set { SetValue(StringLabel_FileLibTimeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FileLibTimeProperty =
+        DependencyProperty.Register(nameof(StringLabel_FileLibTime), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FileTooLarge标签多语言
@@ -222,6 +288,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FileTooLargeProperty); }
         set { SetValue(StringLabel_FileTooLargeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FileTooLargeProperty =
+        DependencyProperty.Register(nameof(StringLabel_FileTooLarge), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Filter标签多语言
@@ -231,6 +300,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FilterProperty); }
         set { SetValue(StringLabel_FilterProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FilterProperty =
+        DependencyProperty.Register(nameof(StringLabel_Filter), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FinancialVersion标签多语言
@@ -240,6 +312,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FinancialVersionProperty); }
         set { SetValue(StringLabel_FinancialVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FinancialVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_FinancialVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Find标签多语言
@@ -249,6 +324,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FindProperty); }
         set { SetValue(StringLabel_FindProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FindProperty =
+        DependencyProperty.Register(nameof(StringLabel_Find), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FindAndReplace标签多语言
@@ -258,6 +336,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FindAndReplaceProperty); }
         set { SetValue(StringLabel_FindAndReplaceProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FindAndReplaceProperty =
+        DependencyProperty.Register(nameof(StringLabel_FindAndReplace), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FindNext标签多语言
@@ -267,6 +348,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FindNextProperty); }
         set { SetValue(StringLabel_FindNextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FindNextProperty =
+        DependencyProperty.Register(nameof(StringLabel_FindNext), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_FirstPage标签多语言
@@ -276,6 +360,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_FirstPageProperty); }
         set { SetValue(StringLabel_FirstPageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_FirstPageProperty =
+        DependencyProperty.Register(nameof(StringLabel_FirstPage), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Good标签多语言
@@ -285,6 +372,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_GoodProperty); }
         set { SetValue(StringLabel_GoodProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_GoodProperty =
+        DependencyProperty.Register(nameof(StringLabel_Good), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Great标签多语言
@@ -294,6 +384,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_GreatProperty); }
         set { SetValue(StringLabel_GreatProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_GreatProperty =
+        DependencyProperty.Register(nameof(StringLabel_Great), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Help标签多语言
@@ -303,6 +396,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_HelpProperty); }
         set { SetValue(StringLabel_HelpProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_HelpProperty =
+        DependencyProperty.Register(nameof(StringLabel_Help), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_HistoryFile标签多语言
@@ -314,6 +410,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_HistoryFileProperty); }
         set { SetValue(StringLabel_HistoryFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_HistoryFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_HistoryFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Image标签多语言
@@ -323,6 +422,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ImageProperty); }
         set { SetValue(StringLabel_ImageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ImageProperty =
+        DependencyProperty.Register(nameof(StringLabel_Image), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ImageFile标签多语言
@@ -332,6 +434,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ImageFileProperty); }
         set { SetValue(StringLabel_ImageFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ImageFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_ImageFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ImportColorFile标签多语言
@@ -341,6 +446,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ImportColorFileProperty); }
         set { SetValue(StringLabel_ImportColorFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ImportColorFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_ImportColorFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ImportFile标签多语言
@@ -350,6 +458,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ImportFileProperty); }
         set { SetValue(StringLabel_ImportFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ImportFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_ImportFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_InternationalProjectVersion标签多语言
@@ -359,6 +470,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_InternationalProjectVersionProperty); }
         set { SetValue(StringLabel_InternationalProjectVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_InternationalProjectVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_InternationalProjectVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Jump标签多语言
@@ -368,6 +482,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_JumpProperty); }
         set { SetValue(StringLabel_JumpProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_JumpProperty =
+        DependencyProperty.Register(nameof(StringLabel_Jump), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_LastPage标签多语言
@@ -377,6 +494,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_LastPageProperty); }
         set { SetValue(StringLabel_LastPageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_LastPageProperty =
+        DependencyProperty.Register(nameof(StringLabel_LastPage), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_LegalContractVersion标签多语言
@@ -386,6 +506,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_LegalContractVersionProperty); }
         set { SetValue(StringLabel_LegalContractVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_LegalContractVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_LegalContractVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_LineNumber标签多语言
@@ -395,6 +518,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_LineNumberProperty); }
         set { SetValue(StringLabel_LineNumberProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_LineNumberProperty =
+        DependencyProperty.Register(nameof(StringLabel_LineNumber), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Login标签多语言
@@ -406,6 +532,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_LoginProperty); }
         set { SetValue(StringLabel_LoginProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_LoginProperty =
+        DependencyProperty.Register(nameof(StringLabel_Login), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MemoryItermsModifyTime标签多语言
@@ -415,6 +544,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MemoryItermsModifyTimeProperty); }
         set { SetValue(StringLabel_MemoryItermsModifyTimeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MemoryItermsModifyTimeProperty =
+        DependencyProperty.Register(nameof(StringLabel_MemoryItermsModifyTime), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MemoryLibCount标签多语言
@@ -426,6 +558,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MemoryLibCountProperty); }
         set { SetValue(StringLabel_MemoryLibCountProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MemoryLibCountProperty =
+        DependencyProperty.Register(nameof(StringLabel_MemoryLibCount), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MemoryLibName标签多语言
@@ -435,6 +570,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MemoryLibNameProperty); }
         set { SetValue(StringLabel_MemoryLibNameProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MemoryLibNameProperty =
+        DependencyProperty.Register(nameof(StringLabel_MemoryLibName), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MemoryLibTraslateDirection标签多语言
@@ -444,6 +582,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MemoryLibTraslateDirectionProperty); }
         set { SetValue(StringLabel_MemoryLibTraslateDirectionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MemoryLibTraslateDirectionProperty =
+        DependencyProperty.Register(nameof(StringLabel_MemoryLibTraslateDirection), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MenuStartLocation标签多语言
@@ -453,6 +594,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MenuStartLocationProperty); }
         set { SetValue(StringLabel_MenuStartLocationProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MenuStartLocationProperty =
+        DependencyProperty.Register(nameof(StringLabel_MenuStartLocation), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ModifyRecently标签多语言
@@ -462,6 +606,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ModifyRecentlyProperty); }
         set { SetValue(StringLabel_ModifyRecentlyProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ModifyRecentlyProperty =
+        DependencyProperty.Register(nameof(StringLabel_ModifyRecently), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MyMemories标签多语言
@@ -471,6 +618,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MyMemoriesProperty); }
         set { SetValue(StringLabel_MyMemoriesProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MyMemoriesProperty =
+        DependencyProperty.Register(nameof(StringLabel_MyMemories), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_MyMemoriesDescribe标签多语言
@@ -480,6 +630,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_MyMemoriesDescribeProperty); }
         set { SetValue(StringLabel_MyMemoriesDescribeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_MyMemoriesDescribeProperty =
+        DependencyProperty.Register(nameof(StringLabel_MyMemoriesDescribe), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_NeedEnsure标签多语言
@@ -489,6 +642,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_NeedEnsureProperty); }
         set { SetValue(StringLabel_NeedEnsureProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_NeedEnsureProperty =
+        DependencyProperty.Register(nameof(StringLabel_NeedEnsure), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_NewPassword标签多语言
@@ -500,6 +656,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_NewPasswordProperty); }
         set { SetValue(StringLabel_NewPasswordProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_NewPasswordProperty =
+        DependencyProperty.Register(nameof(StringLabel_NewPassword), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_No标签多语言
@@ -509,6 +668,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_NoProperty); }
         set { SetValue(StringLabel_NoProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_NoProperty =
+        DependencyProperty.Register(nameof(StringLabel_No), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_NormalVersion标签多语言
@@ -518,6 +680,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_NormalVersionProperty); }
         set { SetValue(StringLabel_NormalVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_NormalVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_NormalVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_OldPassword标签多语言
@@ -527,6 +692,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_OldPasswordProperty); }
         set { SetValue(StringLabel_OldPasswordProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_OldPasswordProperty =
+        DependencyProperty.Register(nameof(StringLabel_OldPassword), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Opacity标签多语言
@@ -536,6 +704,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_OpacityProperty); }
         set { SetValue(StringLabel_OpacityProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_OpacityProperty =
+        DependencyProperty.Register(nameof(StringLabel_Opacity), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Open标签多语言
@@ -545,6 +716,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_OpenProperty); }
         set { SetValue(StringLabel_OpenProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_OpenProperty =
+        DependencyProperty.Register(nameof(StringLabel_Open), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Opration标签多语言
@@ -554,6 +728,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_OprationProperty); }
         set { SetValue(StringLabel_OprationProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_OprationProperty =
+        DependencyProperty.Register(nameof(StringLabel_Opration), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Page标签多语言
@@ -563,6 +740,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_PageProperty); }
         set { SetValue(StringLabel_PageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_PageProperty =
+        DependencyProperty.Register(nameof(StringLabel_Page), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_PatentVersion标签多语言
@@ -572,6 +752,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_PatentVersionProperty); }
         set { SetValue(StringLabel_PatentVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_PatentVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_PatentVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_PerFile标签多语言
@@ -583,6 +766,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_PerFileProperty); }
         set { SetValue(StringLabel_PerFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_PerFileProperty =
+        DependencyProperty.Register(nameof(StringLabel_PerFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_PleaseWaitting标签多语言
@@ -592,6 +778,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_PleaseWaittingProperty); }
         set { SetValue(StringLabel_PleaseWaittingProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_PleaseWaittingProperty =
+        DependencyProperty.Register(nameof(StringLabel_PleaseWaitting), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_PreviousLevel标签多语言
@@ -601,6 +790,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_PreviousLevelProperty); }
         set { SetValue(StringLabel_PreviousLevelProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_PreviousLevelProperty =
+        DependencyProperty.Register(nameof(StringLabel_PreviousLevel), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Recent7标签多语言
@@ -610,6 +802,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_Recent7Property); }
         set { SetValue(StringLabel_Recent7Property, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_Recent7Property =
+        DependencyProperty.Register(nameof(StringLabel_Recent7), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ReConnecting标签多语言
@@ -619,6 +814,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ReConnectingProperty); }
         set { SetValue(StringLabel_ReConnectingProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ReConnectingProperty =
+        DependencyProperty.Register(nameof(StringLabel_ReConnecting), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_RemainWords标签多语言
@@ -628,6 +826,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_RemainWordsProperty); }
         set { SetValue(StringLabel_RemainWordsProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_RemainWordsProperty =
+        DependencyProperty.Register(nameof(StringLabel_RemainWords), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_RemenberPasswordOrNot标签多语言
@@ -637,6 +838,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_RemenberPasswordOrNotProperty); }
         set { SetValue(StringLabel_RemenberPasswordOrNotProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_RemenberPasswordOrNotProperty =
+        DependencyProperty.Register(nameof(StringLabel_RemenberPasswordOrNot), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Replace标签多语言
@@ -646,6 +850,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ReplaceProperty); }
         set { SetValue(StringLabel_ReplaceProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ReplaceProperty =
+        DependencyProperty.Register(nameof(StringLabel_Replace), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ReplaceAll标签多语言
@@ -655,6 +862,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ReplaceAllProperty); }
         set { SetValue(StringLabel_ReplaceAllProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ReplaceAllProperty =
+        DependencyProperty.Register(nameof(StringLabel_ReplaceAll), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ReplaceAs标签多语言
@@ -664,6 +874,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ReplaceAsProperty); }
         set { SetValue(StringLabel_ReplaceAsProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ReplaceAsProperty =
+        DependencyProperty.Register(nameof(StringLabel_ReplaceAs), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Reset标签多语言
@@ -673,6 +886,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ResetProperty); }
         set { SetValue(StringLabel_ResetProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ResetProperty =
+        DependencyProperty.Register(nameof(StringLabel_Reset), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_RightLeft标签多语言
@@ -684,6 +900,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_RightLeftProperty); }
         set { SetValue(StringLabel_RightLeftProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_RightLeftProperty =
+        DependencyProperty.Register(nameof(StringLabel_RightLeft), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SearchTime标签多语言
@@ -693,6 +912,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SearchTimeProperty); }
         set { SetValue(StringLabel_SearchTimeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SearchTimeProperty =
+        DependencyProperty.Register(nameof(StringLabel_SearchTime), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SelectFirstMemory标签多语言
@@ -702,6 +924,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SelectFirstMemoryProperty); }
         set { SetValue(StringLabel_SelectFirstMemoryProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SelectFirstMemoryProperty =
+        DependencyProperty.Register(nameof(StringLabel_SelectFirstMemory), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SelectPdf标签多语言
@@ -711,6 +936,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SelectPdfProperty); }
         set { SetValue(StringLabel_SelectPdfProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SelectPdfProperty =
+        DependencyProperty.Register(nameof(StringLabel_SelectPdf), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SelectSplit标签多语言
@@ -720,6 +948,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SelectSplitProperty); }
         set { SetValue(StringLabel_SelectSplitProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SelectSplitProperty =
+        DependencyProperty.Register(nameof(StringLabel_SelectSplit), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SelectYourDomain标签多语言
@@ -729,6 +960,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SelectYourDomainProperty); }
         set { SetValue(StringLabel_SelectYourDomainProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SelectYourDomainProperty =
+        DependencyProperty.Register(nameof(StringLabel_SelectYourDomain), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Sensior标签多语言
@@ -740,6 +974,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SensiorProperty); }
         set { SetValue(StringLabel_SensiorProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SensiorProperty =
+        DependencyProperty.Register(nameof(StringLabel_Sensior), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Set标签多语言
@@ -749,6 +986,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SetProperty); }
         set { SetValue(StringLabel_SetProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SetProperty =
+        DependencyProperty.Register(nameof(StringLabel_Set), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SetTranslateFilePathAsDeskTop标签多语言
@@ -758,6 +998,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SetTranslateFilePathAsDeskTopProperty); }
         set { SetValue(StringLabel_SetTranslateFilePathAsDeskTopProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SetTranslateFilePathAsDeskTopProperty =
+        DependencyProperty.Register(nameof(StringLabel_SetTranslateFilePathAsDeskTop), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_ShowSamples标签多语言
@@ -767,6 +1010,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ShowSamplesProperty); }
         set { SetValue(StringLabel_ShowSamplesProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ShowSamplesProperty =
+        DependencyProperty.Register(nameof(StringLabel_ShowSamples), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Source标签多语言
@@ -776,6 +1022,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SourceProperty); }
         set { SetValue(StringLabel_SourceProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SourceProperty =
+        DependencyProperty.Register(nameof(StringLabel_Source), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SourceLang标签多语言
@@ -787,6 +1036,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SourceLangProperty); }
         set { SetValue(StringLabel_SourceLangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SourceLangProperty =
+        DependencyProperty.Register(nameof(StringLabel_SourceLang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_SplitToTranslate标签多语言
@@ -796,6 +1048,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_SplitToTranslateProperty); }
         set { SetValue(StringLabel_SplitToTranslateProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_SplitToTranslateProperty =
+        DependencyProperty.Register(nameof(StringLabel_SplitToTranslate), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Target标签多语言
@@ -805,6 +1060,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TargetProperty); }
         set { SetValue(StringLabel_TargetProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TargetProperty =
+        DependencyProperty.Register(nameof(StringLabel_Target), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TargetLang标签多语言
@@ -815,6 +1073,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TargetLangProperty); }
         set { SetValue(StringLabel_TargetLangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TargetLangProperty =
+        DependencyProperty.Register(nameof(StringLabel_TargetLang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Text标签多语言
@@ -824,6 +1085,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TextProperty); }
         set { SetValue(StringLabel_TextProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TextProperty =
+        DependencyProperty.Register(nameof(StringLabel_Text), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TextMask标签多语言
@@ -833,6 +1097,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TextMaskProperty); }
         set { SetValue(StringLabel_TextMaskProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TextMaskProperty =
+        DependencyProperty.Register(nameof(StringLabel_TextMask), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Theme标签多语言
@@ -842,6 +1109,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_ThemeProperty); }
         set { SetValue(StringLabel_ThemeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_ThemeProperty =
+        DependencyProperty.Register(nameof(StringLabel_Theme), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TopLeft标签多语言
@@ -853,6 +1123,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TopLeftProperty); }
         set { SetValue(StringLabel_TopLeftProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TopLeftProperty =
+        DependencyProperty.Register(nameof(StringLabel_TopLeft), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Total标签多语言
@@ -862,6 +1135,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TotalProperty); }
         set { SetValue(StringLabel_TotalProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TotalProperty =
+        DependencyProperty.Register(nameof(StringLabel_Total), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TotalAdded标签多语言
@@ -871,6 +1147,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TotalAddedProperty); }
         set { SetValue(StringLabel_TotalAddedProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TotalAddedProperty =
+        DependencyProperty.Register(nameof(StringLabel_TotalAdded), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Translate标签多语言
@@ -880,6 +1159,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TranslateProperty); }
         set { SetValue(StringLabel_TranslateProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TranslateProperty =
+        DependencyProperty.Register(nameof(StringLabel_Translate), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TranslateFilePath标签多语言
@@ -889,6 +1171,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TranslateFilePathProperty); }
         set { SetValue(StringLabel_TranslateFilePathProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TranslateFilePathProperty =
+        DependencyProperty.Register(nameof(StringLabel_TranslateFilePath), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_TranslateQuality标签多语言
@@ -898,6 +1183,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_TranslateQualityProperty); }
         set { SetValue(StringLabel_TranslateQualityProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_TranslateQualityProperty =
+        DependencyProperty.Register(nameof(StringLabel_TranslateQuality), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_UgVersion标签多语言
@@ -907,6 +1195,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UgVersionProperty); }
         set { SetValue(StringLabel_UgVersionProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UgVersionProperty =
+        DependencyProperty.Register(nameof(StringLabel_UgVersion), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_UILang标签多语言
@@ -916,6 +1207,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UILangProperty); }
         set { SetValue(StringLabel_UILangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UILangProperty =
+        DependencyProperty.Register(nameof(StringLabel_UILang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_UpdateAndRestart标签多语言
@@ -925,6 +1219,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UpdateAndRestartProperty); }
         set { SetValue(StringLabel_UpdateAndRestartProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UpdateAndRestartProperty =
+        DependencyProperty.Register(nameof(StringLabel_UpdateAndRestart), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_UpdateDownload标签多语言
@@ -934,6 +1231,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UpdateDownloadProperty); }
         set { SetValue(StringLabel_UpdateDownloadProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UpdateDownloadProperty =
+        DependencyProperty.Register(nameof(StringLabel_UpdateDownload), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_UpdateVersionString标签多语言
@@ -943,6 +1243,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UpdateVersionStringProperty); }
         set { SetValue(StringLabel_UpdateVersionStringProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UpdateVersionStringProperty =
+        DependencyProperty.Register(nameof(StringLabel_UpdateVersionString), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Updating标签多语言
@@ -952,6 +1255,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_UpdatingProperty); }
         set { SetValue(StringLabel_UpdatingProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_UpdatingProperty =
+        DependencyProperty.Register(nameof(StringLabel_Updating), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_WrongDate标签多语言
@@ -963,6 +1269,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_WrongDateProperty); }
         set { SetValue(StringLabel_WrongDateProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_WrongDateProperty =
+        DependencyProperty.Register(nameof(StringLabel_WrongDate), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLabel_Yes标签多语言
@@ -972,6 +1281,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLabel_YesProperty); }
         set { SetValue(StringLabel_YesProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLabel_YesProperty =
+        DependencyProperty.Register(nameof(StringLabel_Yes), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin标签多语言
@@ -983,6 +1295,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLoginProperty); }
         set { SetValue(StringLoginProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLoginProperty =
+        DependencyProperty.Register(nameof(StringLogin), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_DefaultPassword标签多语言
@@ -994,6 +1309,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_DefaultPasswordProperty); }
         set { SetValue(StringLogin_DefaultPasswordProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_DefaultPasswordProperty =
+        DependencyProperty.Register(nameof(StringLogin_DefaultPassword), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_DefaultUserName标签多语言
@@ -1003,6 +1321,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_DefaultUserNameProperty); }
         set { SetValue(StringLogin_DefaultUserNameProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_DefaultUserNameProperty =
+        DependencyProperty.Register(nameof(StringLogin_DefaultUserName), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_Loading标签多语言
@@ -1012,6 +1333,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_LoadingProperty); }
         set { SetValue(StringLogin_LoadingProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_LoadingProperty =
+        DependencyProperty.Register(nameof(StringLogin_Loading), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_Register标签多语言
@@ -1021,6 +1345,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_RegisterProperty); }
         set { SetValue(StringLogin_RegisterProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_RegisterProperty =
+        DependencyProperty.Register(nameof(StringLogin_Register), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_RemenberPassword标签多语言
@@ -1030,6 +1357,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_RemenberPasswordProperty); }
         set { SetValue(StringLogin_RemenberPasswordProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_RemenberPasswordProperty =
+        DependencyProperty.Register(nameof(StringLogin_RemenberPassword), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringLogin_Unlogin标签多语言
@@ -1039,6 +1369,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringLogin_UnloginProperty); }
         set { SetValue(StringLogin_UnloginProperty, value); }
     }
+
+    public static readonly DependencyProperty StringLogin_UnloginProperty =
+        DependencyProperty.Register(nameof(StringLogin_Unlogin), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_About菜单多语言
@@ -1048,6 +1381,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_AboutProperty); }
         set { SetValue(StringMenu_AboutProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_AboutProperty =
+        DependencyProperty.Register(nameof(StringMenu_About), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Account菜单多语言
@@ -1057,6 +1393,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_AccountProperty); }
         set { SetValue(StringMenu_AccountProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_AccountProperty =
+        DependencyProperty.Register(nameof(StringMenu_Account), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_BO菜单多语言
@@ -1068,6 +1407,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_BOProperty); }
         set { SetValue(StringMenu_BOProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_BOProperty =
+        DependencyProperty.Register(nameof(StringMenu_BO), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_CancelTranslate菜单多语言
@@ -1077,6 +1419,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_CancelTranslateProperty); }
         set { SetValue(StringMenu_CancelTranslateProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_CancelTranslateProperty =
+        DependencyProperty.Register(nameof(StringMenu_CancelTranslate), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_CloseDoubleLang菜单多语言
@@ -1088,6 +1433,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_CloseDoubleLangProperty); }
         set { SetValue(StringMenu_CloseDoubleLangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_CloseDoubleLangProperty =
+        DependencyProperty.Register(nameof(StringMenu_CloseDoubleLang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_DoubleLang菜单多语言
@@ -1099,6 +1447,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_DoubleLangProperty); }
         set { SetValue(StringMenu_DoubleLangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_DoubleLangProperty =
+        DependencyProperty.Register(nameof(StringMenu_DoubleLang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_DoubleLangSourceBefore菜单多语言
@@ -1108,6 +1459,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_DoubleLangSourceBeforeProperty); }
         set { SetValue(StringMenu_DoubleLangSourceBeforeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_DoubleLangSourceBeforeProperty =
+        DependencyProperty.Register(nameof(StringMenu_DoubleLangSourceBefore), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_DoubleLangTargetBefore菜单多语言
@@ -1117,6 +1471,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_DoubleLangTargetBeforeProperty); }
         set { SetValue(StringMenu_DoubleLangTargetBeforeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_DoubleLangTargetBeforeProperty =
+        DependencyProperty.Register(nameof(StringMenu_DoubleLangTargetBefore), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_ExactMode菜单多语言
@@ -1126,6 +1483,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_ExactModeProperty); }
         set { SetValue(StringMenu_ExactModeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_ExactModeProperty =
+        DependencyProperty.Register(nameof(StringMenu_ExactMode), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Exit菜单多语言
@@ -1135,6 +1495,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_ExitProperty); }
         set { SetValue(StringMenu_ExitProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_ExitProperty =
+        DependencyProperty.Register(nameof(StringMenu_Exit), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Han菜单多语言
@@ -1144,6 +1507,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_HanProperty); }
         set { SetValue(StringMenu_HanProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_HanProperty =
+        DependencyProperty.Register(nameof(StringMenu_Han), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_HideFloatMenu菜单多语言
@@ -1153,6 +1519,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_HideFloatMenuProperty); }
         set { SetValue(StringMenu_HideFloatMenuProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_HideFloatMenuProperty =
+        DependencyProperty.Register(nameof(StringMenu_HideFloatMenu), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_HistoryFile菜单多语言
@@ -1164,6 +1533,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_HistoryFileProperty); }
         set { SetValue(StringMenu_HistoryFileProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_HistoryFileProperty =
+        DependencyProperty.Register(nameof(StringMenu_HistoryFile), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Language菜单多语言
@@ -1173,6 +1545,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_LanguageProperty); }
         set { SetValue(StringMenu_LanguageProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_LanguageProperty =
+        DependencyProperty.Register(nameof(StringMenu_Language), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Logout菜单多语言
@@ -1182,6 +1557,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_LogoutProperty); }
         set { SetValue(StringMenu_LogoutProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_LogoutProperty =
+        DependencyProperty.Register(nameof(StringMenu_Logout), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_ModifyPassword菜单多语言
@@ -1191,6 +1569,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_ModifyPasswordProperty); }
         set { SetValue(StringMenu_ModifyPasswordProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_ModifyPasswordProperty =
+        DependencyProperty.Register(nameof(StringMenu_ModifyPassword), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_More菜单多语言
@@ -1200,6 +1581,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_MoreProperty); }
         set { SetValue(StringMenu_MoreProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_MoreProperty =
+        DependencyProperty.Register(nameof(StringMenu_More), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_MyMemory菜单多语言
@@ -1209,6 +1593,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_MyMemoryProperty); }
         set { SetValue(StringMenu_MyMemoryProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_MyMemoryProperty =
+        DependencyProperty.Register(nameof(StringMenu_MyMemory), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_NormalMode菜单多语言
@@ -1218,6 +1605,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_NormalModeProperty); }
         set { SetValue(StringMenu_NormalModeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_NormalModeProperty =
+        DependencyProperty.Register(nameof(StringMenu_NormalMode), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_OpenTranslatePath菜单多语言
@@ -1227,6 +1617,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_OpenTranslatePathProperty); }
         set { SetValue(StringMenu_OpenTranslatePathProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_OpenTranslatePathProperty =
+        DependencyProperty.Register(nameof(StringMenu_OpenTranslatePath), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_SetLang菜单多语言
@@ -1236,6 +1629,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_SetLangProperty); }
         set { SetValue(StringMenu_SetLangProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_SetLangProperty =
+        DependencyProperty.Register(nameof(StringMenu_SetLang), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_Settings菜单多语言
@@ -1245,6 +1641,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_SettingsProperty); }
         set { SetValue(StringMenu_SettingsProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_SettingsProperty =
+        DependencyProperty.Register(nameof(StringMenu_Settings), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_ShowFloatMenu菜单多语言
@@ -1254,6 +1653,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_ShowFloatMenuProperty); }
         set { SetValue(StringMenu_ShowFloatMenuProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_ShowFloatMenuProperty =
+        DependencyProperty.Register(nameof(StringMenu_ShowFloatMenu), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_ShowLogin菜单多语言
@@ -1263,6 +1665,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_ShowLoginProperty); }
         set { SetValue(StringMenu_ShowLoginProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_ShowLoginProperty =
+        DependencyProperty.Register(nameof(StringMenu_ShowLogin), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_System菜单多语言
@@ -1272,6 +1677,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_SystemProperty); }
         set { SetValue(StringMenu_SystemProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_SystemProperty =
+        DependencyProperty.Register(nameof(StringMenu_System), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_TranslateMode菜单多语言
@@ -1281,6 +1689,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_TranslateModeProperty); }
         set { SetValue(StringMenu_TranslateModeProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_TranslateModeProperty =
+        DependencyProperty.Register(nameof(StringMenu_TranslateMode), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_TranslateReport菜单多语言
@@ -1292,6 +1703,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_TranslateReportProperty); }
         set { SetValue(StringMenu_TranslateReportProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_TranslateReportProperty =
+        DependencyProperty.Register(nameof(StringMenu_TranslateReport), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMenu_UG菜单多语言
@@ -1301,6 +1715,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMenu_UGProperty); }
         set { SetValue(StringMenu_UGProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMenu_UGProperty =
+        DependencyProperty.Register(nameof(StringMenu_UG), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_AddMemoryLib  多语言
@@ -1310,6 +1727,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_AddMemoryLibProperty); }
         set { SetValue(StringMsg_AddMemoryLibProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_AddMemoryLibProperty =
+        DependencyProperty.Register(nameof(StringMsg_AddMemoryLib), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_AddSuccessed  多语言
@@ -1319,6 +1739,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_AddSuccessedProperty); }
         set { SetValue(StringMsg_AddSuccessedProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_AddSuccessedProperty =
+        DependencyProperty.Register(nameof(StringMsg_AddSuccessed), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_AddToMemoryLibSuccessed  多语言
@@ -1328,6 +1751,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_AddToMemoryLibSuccessedProperty); }
         set { SetValue(StringMsg_AddToMemoryLibSuccessedProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_AddToMemoryLibSuccessedProperty =
+        DependencyProperty.Register(nameof(StringMsg_AddToMemoryLibSuccessed), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_BackTransting  多语言
@@ -1339,6 +1765,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_BackTranstingProperty); }
         set { SetValue(StringMsg_BackTranstingProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_BackTranstingProperty =
+        DependencyProperty.Register(nameof(StringMsg_BackTransting), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_Cancel多语言
@@ -1348,6 +1777,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_CancelProperty); }
         set { SetValue(StringMsg_CancelProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_CancelProperty =
+        DependencyProperty.Register(nameof(StringMsg_Cancel), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_ChangeLangNotExcute多语言
@@ -1357,6 +1789,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_ChangeLangNotExcuteProperty); }
         set { SetValue(StringMsg_ChangeLangNotExcuteProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_ChangeLangNotExcuteProperty =
+        DependencyProperty.Register(nameof(StringMsg_ChangeLangNotExcute), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_ChangeSourceLangFailed多语言
@@ -1366,6 +1801,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_ChangeSourceLangFailedProperty); }
         set { SetValue(StringMsg_ChangeSourceLangFailedProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_ChangeSourceLangFailedProperty =
+        DependencyProperty.Register(nameof(StringMsg_ChangeSourceLangFailed), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_ChangeTargetLangFailed多语言
@@ -1375,6 +1813,9 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_ChangeTargetLangFailedProperty); }
         set { SetValue(StringMsg_ChangeTargetLangFailedProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_ChangeTargetLangFailedProperty =
+        DependencyProperty.Register(nameof(StringMsg_ChangeTargetLangFailed), typeof(string), typeof(LangUnit));
     #endregion
 
     #region StringMsg_CheckTranslateLangNot多语言
@@ -1386,5 +1827,8 @@ public partial class LangUnit : DependencyObject
         get { return (string)GetValue(StringMsg_CheckTranslateLangNotProperty); }
         set { SetValue(StringMsg_CheckTranslateLangNotProperty, value); }
     }
+
+    public static readonly DependencyProperty StringMsg_CheckTranslateLangNotProperty =
+        DependencyProperty.Register(nameof(StringMsg_CheckTranslateLangNot), typeof(string), typeof(LangUnit));
     #endregion
 }

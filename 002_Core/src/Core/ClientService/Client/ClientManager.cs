@@ -11,7 +11,6 @@ using Lib.Base;
 using Lib.Log;
 using Lib.Transfer;
 using Lib.Wcf.Client;
-using Lib.Wcf.Service;
 
 namespace Core.ClientService.Client {
     /// <summary>
@@ -371,7 +370,7 @@ namespace Core.ClientService.Client {
                 ClientServiceCallback.PreTranslateProg += preTranslateProg;
                 using (param.Stream = File.Open(srcFullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
                     param.StreamLength = param.Stream.Length;
-                    PreTranslateResult preTranslateResult = await _fileProxy.Proxy.PreTranslateFileAsync(param);
+                    PreTranslateFileResult preTranslateResult = await _fileProxy.Proxy.PreTranslateFileAsync(param);
                     return preTranslateResult.SplitCount;
                 }
             } finally {

@@ -11,7 +11,7 @@ namespace Core.ClientService.Client
     /// UseSynchronizationContext = false runs callbacks on WCF worker threads, so handlers that
     /// touch the UI must marshal back to its thread themselves.
     /// </summary>
-    [ServiceBehavior(UseSynchronizationContext = false)]
+    [CallbackBehavior(UseSynchronizationContext = false)]
     internal class ClientServiceCallback : IClientServiceCallback
     {
         /// <summary>

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Core.Model
+{
+    [DataContract]
+    public class PdfFixSettings
+    {
+    }
+}
