@@ -91,13 +91,16 @@ public class ClientManagerTests {
     [Fact]
     public async Task ConvertsPdfIntoTheTargetFolder() {
         await ClientManager.LoginAsync("free", "free-pwd", LoginApp.CTC);
-        string src = WriteFile("scan.pdf", "%PDF-1.4 scanned");
+        // Large enough that the server's progress arrives while the upload is still read.
+        string text = "%PDF-1.4 " + new string('p', 1 << 21);
+        string src = WriteFile("scan.pdf", text);
         string tgtDir = _server.NewDir();
         List<StepInfo<CS_PdfConvertStep>> steps = new();
 
         await ClientManager.PdfConvertAsync(Guid.NewGuid(), src, tgtDir, PdfConvertType.Docx, PdfConvertMode.Standard, new PdfFixSettings(), 1, steps.Add);
 
-        Assert.Equal("%PDF-1.4 scanned", File.ReadAllText(Path.Combine(tgtDir, "scan.docx")));
+        Assert.Equal(text, File.ReadAllText(Path.Combine(tgtDir, "scan.docx")));
+        Assert.Contains(steps, s => s.Step == CS_PdfConvertStep.PdfConvert);
         Assert.Equal(CS_PdfConvertStep.End, steps[^1].Step);
     }
 
