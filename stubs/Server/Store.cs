@@ -96,8 +96,8 @@ namespace TranslationServer
 
         public static readonly List<Domain> Domains = new List<Domain>
         {
-            new Domain { Id = 1, Name = "General" },
-            new Domain { Id = 2, Name = "Law" },
+            new Domain { Id = 1 },
+            new Domain { Id = 2 },
         };
 
         public static readonly ConcurrentDictionary<string, Session> Sessions = new ConcurrentDictionary<string, Session>();

@@ -8,9 +8,6 @@ namespace Core.ClientService.Model
     {
         [DataMember]
         public int Id { get; set; }
-
-        [DataMember]
-        public string Name { get; set; }
     }
 
     [DataContract]
