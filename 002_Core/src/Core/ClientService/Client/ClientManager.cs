@@ -325,6 +325,9 @@ namespace Core.ClientService.Client {
                 string from = Path.Combine(tempDir, "Tgt" + Path.GetExtension(tgtFileName));
                 // GetNotExistFilePath keeps an existing output file from being overwritten.
                 string to = CombineInDir(tgtDir, tgtFileName).GetNotExistFilePath();
+                // The server file name may include subfolders, so the target folder is created
+                // before the copy.
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
 
                 File.Copy(from, to);
 
