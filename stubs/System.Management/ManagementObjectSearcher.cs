@@ -3,12 +3,13 @@
 // the processor's id.
 namespace System.Management
 {
+    using System.Collections;
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.Net.NetworkInformation;
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string _query;
 
@@ -17,22 +18,25 @@ namespace System.Management
             _query = queryString;
         }
 
-        public IEnumerable<ManagementObject> Get()
+        public ManagementObjectCollection Get()
         {
             if (_query.Contains("Win32_NetworkAdapter"))
             {
-                return NetworkInterface.GetAllNetworkInterfaces()
+                return new ManagementObjectCollection(NetworkInterface.GetAllNetworkInterfaces()
                     .Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback && n.GetPhysicalAddress().GetAddressBytes().Length > 0)
-                    .Select(n => new ManagementObject("MACAddress", string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")))))
-                    .ToList();
+                    .Select(n => new ManagementObject("MACAddress", string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2"))))));
             }
 
             if (_query.Contains("Win32_Processor"))
             {
-                return new[] { new ManagementObject("ProcessorId", GetProcessorId()) };
+                return new ManagementObjectCollection(new[] { new ManagementObject("ProcessorId", GetProcessorId()) });
             }
 
             throw new NotSupportedException(_query);
+        }
+
+        public void Dispose()
+        {
         }
 
         /// <summary>
@@ -43,6 +47,22 @@ namespace System.Management
             const string cpuInfo = "/proc/cpuinfo";
             string line = File.Exists(cpuInfo) ? File.ReadLines(cpuInfo).FirstOrDefault(l => l.StartsWith("Serial")) : null;
             return line?.Substring(line.IndexOf(':') + 1).Trim();
+        }
+    }
+
+    public class ManagementObjectCollection : IEnumerable, IDisposable
+    {
+        private readonly List<ManagementObject> _objects;
+
+        internal ManagementObjectCollection(IEnumerable<ManagementObject> objects)
+        {
+            _objects = objects.ToList();
+        }
+
+        public IEnumerator GetEnumerator() => _objects.GetEnumerator();
+
+        public void Dispose()
+        {
         }
     }
 

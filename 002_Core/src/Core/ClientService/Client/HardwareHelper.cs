@@ -17,21 +17,23 @@ namespace Core.ClientService.Client
 
         private static string GetNetCardMacAddress()
         {
-            var oMc = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapter WHERE ((MACAddress Is Not NULL) AND (Manufacturer <> 'Microsoft'))"
+            using var oMc = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapter WHERE ((MACAddress Is Not NULL) AND (Manufacturer <> 'Microsoft'))"
             );
+            using var manageObjects = oMc.Get();
             var sMacAddress = string.Empty;
             // When several adapters match, the last one enumerated wins; with none, the result is
             // empty.
-            foreach (var manageObject in oMc.Get())
+            foreach (var manageObject in manageObjects)
                 sMacAddress = ((ManagementObject)manageObject)["MACAddress"].ToString().Trim();
             return sMacAddress;
         }
 
         private static string GetCpuSerialNumber()
         {
-            var oMc = new ManagementObjectSearcher("Select * From Win32_Processor");
+            using var oMc = new ManagementObjectSearcher("Select * From Win32_Processor");
+            using var manageObjects = oMc.Get();
             var cpuSerialNumber = string.Empty;
-            foreach (var manageObject in oMc.Get())
+            foreach (var manageObject in manageObjects)
                 cpuSerialNumber = ((ManagementObject)manageObject)["ProcessorId"]?.ToString().Trim();
             return cpuSerialNumber;
         }
